@@ -187,6 +187,39 @@ namespace MSwordDllFiles.MSO.Printing
     }
 
     /// <summary>
+    /// The rows of a DataTable printed into a bookmark through the columns in Columns, in order;
+    /// each column is a TextColumn, ImageColumn or EmptyColumn.
+    /// </summary>
+    public class Table
+    {
+        private string m_BookMarkName;
+        private DataTable m_DataTable;
+        private Collection m_Columns;
+
+        public Table()
+        {
+            m_Columns = new Collection();
+        }
+
+        public string BookMarkName
+        {
+            get { return m_BookMarkName; }
+            set { m_BookMarkName = value; }
+        }
+
+        public DataTable DataTable
+        {
+            get { return m_DataTable; }
+            set { m_DataTable = value; }
+        }
+
+        public Collection Columns
+        {
+            get { return m_Columns; }
+        }
+    }
+
+    /// <summary>
     /// Plain field bag of the same border and size settings an image has, used as a column style.
     /// </summary>
     public class ImageStyle
