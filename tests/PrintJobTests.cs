@@ -66,8 +66,8 @@ namespace MSwordDllFiles.Tests
             {
                 foreach (Form objForm in new ArrayList(Application.OpenForms))
                 {
-                    objForm.Invoke(new MethodInvoker(objForm.Close));
                     Interlocked.Increment(ref Closed);
+                    objForm.Invoke(new MethodInvoker(objForm.Close));
                 }
             }, null, 500, 500))
             {
